@@ -40,15 +40,11 @@ namespace UnityEngine
 
     public class GameObject
     {
-        public string name;
         public bool activeSelf { get; private set; } = true;
         internal readonly List<MonoBehaviour> components = new List<MonoBehaviour>();
 
-        public GameObject(string name)
-        {
-            this.name = name;
-            SceneManagement.SceneManager.objects.Add(this);
-        }
+        /// <summary>The name only labels the object for the host; nothing reads it.</summary>
+        public GameObject(string name) => SceneManagement.SceneManager.objects.Add(this);
 
         public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
 
