@@ -54,13 +54,12 @@ public class Host
         paper.slider_correction = NewSlider(0f, 4f, 0f, paper.PencilCorrectionSlider);
         paper.slider_intensity = NewSlider(0f, 1f, 0f, paper.PencilIntensitySlider);
 
-        // Paper_6_Controller's OnEnable leaves its sliders alone, so they start where its scene holds them.
         var comics = Panel<Paper_6_Controller>("comics", camera.AddComponent<CameraFilterPack_Drawing_EnhancedComics>());
         comics.myCamera = camera;
-        comics.slider_color_R = NewSlider(0f, 1f, 0.34f, comics.ColorRSlider);
-        comics.slider_color_G = NewSlider(0f, 1f, 0.91f, comics.ColorGSlider);
-        comics.slider_color_B = NewSlider(0f, 1f, 0.79f, comics.ColorBSlider);
-        comics.slider_blood = NewSlider(0f, 10f, 1f, comics.BloodSlider);
+        comics.slider_color_R = NewSlider(0f, 1f, 0f, comics.ColorRSlider);
+        comics.slider_color_G = NewSlider(0f, 1f, 0f, comics.ColorGSlider);
+        comics.slider_color_B = NewSlider(0f, 1f, 0f, comics.ColorBSlider);
+        comics.slider_blood = NewSlider(0f, 10f, 0f, comics.BloodSlider);
 
         Panel<PrivacyPolicy>("privacy", null).gameObject.AddComponent<Text>();
         output.WriteLine("scene: Main");

@@ -28,11 +28,17 @@ public class Paper_6_Controller : MonoBehaviour {
         drawing_paper._SmoothStart = 0.217f;
         drawing_paper._SmoothEnd = 0.38f;
 
-        // OnEnable runs on every enable, so reopening this panel puts the filter back to defaults.
+        // OnEnable runs on every enable, so reopening this panel puts the filter and its sliders
+        // back to defaults.
         drawing_paper._ColorR = def_color_R;
         drawing_paper._ColorG = def_color_G;
         drawing_paper._ColorB = def_color_B;
         drawing_paper._Blood = def_blood;
+
+        slider_color_R.value = def_color_R;
+        slider_color_G.value = def_color_G;
+        slider_color_B.value = def_color_B;
+        slider_blood.value = def_blood;
 
     }
 

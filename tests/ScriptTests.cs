@@ -106,7 +106,7 @@ public class ScriptTests
     }
 
     [Fact]
-    public void Comics_sliders_reach_their_own_fields_and_reset_restores_them()
+    public void Comics_sliders_reach_their_own_fields_and_reset_or_reopening_restores_them()
     {
         var comics = OpenComics();
         comics.slider_color_R.value = 0.1f;
@@ -115,6 +115,10 @@ public class ScriptTests
         comics.slider_blood.value = 4f;
         AssertComicsColours(comics, new[] { 0.1f, 0.2f, 0.3f, 4f });
         comics.ButtonReset();
+        AssertComicsColours(comics, new[] { 0.34f, 0.91f, 0.79f, 1f });
+        comics.slider_color_R.value = 0.1f;
+        host.Command("open paper");
+        host.Command("open comics");
         AssertComicsColours(comics, new[] { 0.34f, 0.91f, 0.79f, 1f });
     }
 
