@@ -87,10 +87,9 @@ If you have any questions regarding privacy while using our products and service
     // Use this for initialization
     void Start () {
         // Looks only on this GameObject, so the Text must sit on the same object as this script.
-        // If it is missing, t is null and the next line throws.
-        var t = GetComponent<Text> ();
+        // If it is missing, GetComponent returns null and this line throws.
         // Start runs once, so the text is set a single time. Later changes to the field would not
         // reach the Text.
-        t.text = privacyPolicy;
+        GetComponent<Text> ().text = privacyPolicy;
     }
 }
